@@ -46,11 +46,10 @@ namespace UnityEngine
 	public static class Time
 	{
 		public static float timeScale = 1;
-		static DateTime started = DateTime.Now;
 
 		public static float realtimeSinceStartup
 		{
-			get { return (float)(DateTime.Now - started).TotalSeconds; }
+			get { return (float)(DateTime.Now - System.Diagnostics.Process.GetCurrentProcess().StartTime).TotalSeconds; }
 		}
 	}
 
