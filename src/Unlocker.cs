@@ -15,8 +15,7 @@ public class Unlocker:MonoBehaviour
 		{
 			if (_sharedUnlocker == null)
 			{
-				GameObject temp = new GameObject();
-				temp.AddComponent<Unlocker>();
+				new GameObject().AddComponent<Unlocker>();
 			}
 			return _sharedUnlocker;
 		}
